@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+namespace Title3DExtern {
+    // 背景レンダ用パラメータ
+    public partial class BgRenderParam: IDisposable {
+        private unsafe BgRenderParamNative* param_ ;
+
+        private void InitParam() {
+        }
+
+        /// <summary>
+        /// Reads and writes go straight through param_, so it must point at a live native block
+        /// first.
+        /// </summary>
+        public unsafe int Width {
+            get { return param_->width_; }
+            set { param_->width_ = value; }
+        }
+
+        // ネイティブ型へのアクセス
+        public unsafe BgRenderParamNative* NativeParam() { return param_; }
+
+        //------------------------------
+        // IDisposable
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool is_disposing) {
+            // Native release runs only on the finalizer path, when is_disposing is false.
+            if (!is_disposing) {
+                FinalReleaseParam();
+                return;
+            }
+        }
+        public void Dispose() {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
