@@ -18,6 +18,15 @@ namespace Title3DExtern {
         }
 
         //------------------------------
+        private unsafe void UnloadLibrary() {
+            render_ = null;
+            if (renderLib_ != null) {
+                NativeLibrary.Free((IntPtr)renderLib_);
+                renderLib_ = null;
+            }
+        }
+
+        //------------------------------
         // IDisposable
         protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool is_disposing) {
             // UnloadLibrary runs only on explicit Dispose, never on the finalizer path.

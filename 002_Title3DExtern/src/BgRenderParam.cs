@@ -7,7 +7,20 @@ namespace Title3DExtern {
     public partial class BgRenderParam: IDisposable {
         private unsafe BgRenderParamNative* param_ ;
 
+        //------------------------------
+        public BgRenderParam() {
+            InitParam();
+        }
+        ~BgRenderParam() {
+            Dispose(false);
+        }
+
         private void InitParam() {
+            unsafe { param_ = (BgRenderParamNative*)NativeMemory.AllocZeroed((nuint)sizeof(BgRenderParamNative)); }
+        }
+        private unsafe void FinalReleaseParam() {
+            NativeMemory.Free(param_);
+            param_ = null;
         }
 
         /// <summary>
