@@ -19,14 +19,16 @@ namespace Title3D.Tests {
             }
         }
 
-        // Only the finalizer path releases the native block.
+        // Both explicit Dispose and the finalizer path release the native block.
         [Fact]
-        public unsafe void BgRenderParamReleasesBlockOnFinalizerPathOnly() {
-            var param = new FinalizingParam();
-            param.Dispose();
-            Assert.True(param.NativeParam() != null);
-            param.RunFinalizerPath();
-            Assert.True(param.NativeParam() == null);
+        public unsafe void BgRenderParamReleasesBlockOnDisposeAndFinalizerPath() {
+            var disposed = new BgRenderParam();
+            disposed.Dispose();
+            Assert.True(disposed.NativeParam() == null);
+            disposed.Dispose();
+            var finalized = new FinalizingParam();
+            finalized.RunFinalizerPath();
+            Assert.True(finalized.NativeParam() == null);
         }
 
         [Fact]

@@ -39,11 +39,8 @@ namespace Title3DExtern {
         // IDisposable
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool is_disposing) {
-            // Native release runs only on the finalizer path, when is_disposing is false.
-            if (!is_disposing) {
-                FinalReleaseParam();
-                return;
-            }
+            // Native release runs on both paths: explicit Dispose and the finalizer.
+            FinalReleaseParam();
         }
         public void Dispose() {
             Dispose(true);
